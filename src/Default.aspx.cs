@@ -56,8 +56,8 @@ public partial class Talents_Default : System.Web.UI.Page, IRequiresSessionState
         // path.
         if (dt.Rows[e.Item.ItemIndex]["video_id"].ToString() == DataList1.DataKeys[e.Item.ItemIndex].ToString())
         {
-            ASPNetVideo.QuickTime QuicK = (ASPNetVideo.QuickTime)e.Item.FindControl("QuickTime1");
-            QuicK.VideoURL = dt.Rows[e.Item.ItemIndex]["video_path"].ToString();
+            ASPNetVideo.QuickTime quickTime = (ASPNetVideo.QuickTime)e.Item.FindControl("QuickTime1");
+            quickTime.VideoURL = dt.Rows[e.Item.ItemIndex]["video_path"].ToString();
         }
     }
 }
