@@ -42,7 +42,6 @@ public partial class Talents_Default : System.Web.UI.Page, IRequiresSessionState
     {
         // Throws if the session value is not an integer.
         AP.user_id = Convert.ToInt32(Session["userid"].ToString());
-        dt = new DataTable();
         dt = AP.GetVideobyUserid(AP);
         DataList1.DataSource = dt;
         DataList1.DataBind();
